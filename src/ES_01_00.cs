@@ -1018,7 +1018,6 @@ namespace especificos
                 }
                 catch (Exception ex)
                 {
-                    transacao.transaction.Rollback();
                     error_ = true;
                     MessageBox.Show("Problemas ao tentar inserir dados !!!" + "\n\n" + ex.Message);
                     return;
