@@ -23,6 +23,8 @@ namespace especificos {
         public Es_02_00()
         {
             InitializeComponent();
+            // Mono's BindingSource clears DataMember when DataSource is set after it, as the designer does
+            bs.DataMember = "etiqueta";
             es_02_00 = this;
         }
 
