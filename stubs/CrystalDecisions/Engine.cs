@@ -113,14 +113,11 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             ParameterValues copia = new ParameterValues();
 
-            if (values != null)
+            foreach (ParameterDiscreteValue valor in values)
             {
-                foreach (ParameterDiscreteValue valor in values)
-                {
-                    ParameterDiscreteValue novo = new ParameterDiscreteValue();
-                    novo.Value = valor == null ? null : valor.Value;
-                    copia.Add(novo);
-                }
+                ParameterDiscreteValue novo = new ParameterDiscreteValue();
+                novo.Value = valor.Value;
+                copia.Add(novo);
             }
 
             CurrentValues = copia;
