@@ -18,15 +18,20 @@ namespace Mestre.classes
             con = new NpgsqlConnection(Mestre.Properties.Settings.Default.SettingConexao);
         }
 
+        private NpgsqlCommand Comando(string sql, NpgsqlParameter[] parametros)
+        {
+            NpgsqlCommand cmd = new NpgsqlCommand(sql, con);
+            cmd.Parameters.AddRange(parametros);
+            return cmd;
+        }
+
         public DataSet RetornaDataSet(string sql, params NpgsqlParameter[] parametros)
         {
             DataSet ds = new DataSet();
             try
             {
                 con.Open();
-                NpgsqlCommand cmd = new NpgsqlCommand(sql, con);
-                cmd.Parameters.AddRange(parametros);
-                new NpgsqlDataAdapter(cmd).Fill(ds);
+                new NpgsqlDataAdapter(Comando(sql, parametros)).Fill(ds);
             }
             finally
             {
@@ -40,9 +45,7 @@ namespace Mestre.classes
             try
             {
                 con.Open();
-                NpgsqlCommand cmd = new NpgsqlCommand(sql, con);
-                cmd.Parameters.AddRange(parametros);
-                return cmd.ExecuteNonQuery();
+                return Comando(sql, parametros).ExecuteNonQuery();
             }
             finally
             {
@@ -83,9 +86,7 @@ namespace Mestre.classes
             try
             {
                 con.Open();
-                NpgsqlCommand cmd = new NpgsqlCommand(sql, con);
-                cmd.Parameters.AddRange(parametros);
-                return Convert.ToInt64(cmd.ExecuteScalar());
+                return Convert.ToInt64(Comando(sql, parametros).ExecuteScalar());
             }
             finally
             {

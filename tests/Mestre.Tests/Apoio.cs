@@ -73,6 +73,27 @@ namespace Mestre.Tests
             objeto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(objeto, valor);
         }
 
+        /// <summary>
+        /// Lê o arquivo na aba (clientes ou produtos) de Es_01_00 como o botão "Ler Arquivo .TXT"
+        /// faz depois do diálogo.
+        /// </summary>
+        public static especificos.Es_01_00 LeArquivo(string aba, params string[] linhas)
+        {
+            string arquivo = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(arquivo, string.Join("\r\n", linhas));
+            especificos.Es_01_00 tela = new especificos.Es_01_00();
+            Mostra(tela);
+            DefineCampo(tela, "sr_", System.IO.File.OpenText(arquivo));
+            Chama(tela, "libera_trava_campos_" + aba, false);
+            Chama(tela, "carrega_" + aba);
+            return tela;
+        }
+
+        public static System.Data.DataTable DadosTela(especificos.Es_01_00 tela, string tabela)
+        {
+            return Campo<System.Data.DataSet>(tela, "dts").Tables[tabela];
+        }
+
         public static void Mostra(Form tela)
         {
             tela.Show();

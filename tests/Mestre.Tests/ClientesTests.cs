@@ -14,24 +14,6 @@ namespace Mestre.Tests
             return new string(' ', 6) + nome.PadRight(40) + " " + documento.PadRight(14) + " " + endereco.PadRight(50) + " " + cidade.PadRight(14);
         }
 
-        // Lê o arquivo como o botão "Ler Arquivo .TXT" faz depois do diálogo
-        static Es_01_00 Carrega(params string[] linhas)
-        {
-            string arquivo = Path.GetTempFileName();
-            File.WriteAllText(arquivo, string.Join("\r\n", linhas));
-            Es_01_00 tela = new Es_01_00();
-            Apoio.Mostra(tela);
-            Apoio.DefineCampo(tela, "sr_", File.OpenText(arquivo));
-            Apoio.Chama(tela, "libera_trava_campos_clientes", false);
-            Apoio.Chama(tela, "carrega_clientes");
-            return tela;
-        }
-
-        static DataTable Tabela(Es_01_00 tela, string nome)
-        {
-            return Apoio.Campo<DataSet>(tela, "dts").Tables[nome];
-        }
-
         [Fact]
         public void Ler_arquivo_separa_validos_invalidos_e_vincula_cliente_existente()
         {
@@ -41,13 +23,13 @@ namespace Mestre.Tests
             string existente = Apoio.Documento(11);
             long id = Apoio.Escalar("INSERT INTO diversos(nome,cgc_cic) VALUES ('JA CADASTRADO',@p0) RETURNING record_id", existente);
 
-            Es_01_00 tela = Carrega(
+            Es_01_00 tela = Apoio.LeArquivo("clientes",
                 Linha("JOAO DA SILVA", cpf, "RUA DAS FLORES 120 CENTRO", "DOURADO"),
                 Linha("DIGITO ERRADO", errado, "RUA A 1 CENTRO", "DOURADO"),
                 Linha("CIDADE DESCONHECIDA", Apoio.Documento(11), "RUA B 2 CENTRO", "ARARAQUARA"),
                 Linha("JA CADASTRADO", existente, "RUA C 3 CENTRO", "TRABIJU"));
 
-            DataRow valido = Tabela(tela, "clientes_validos").Rows.Cast<DataRow>().Single();
+            DataRow valido = Apoio.DadosTela(tela, "clientes_validos").Rows.Cast<DataRow>().Single();
             Assert.Equal(cpf, valido["cpf_cnpj"]);
             Assert.Equal("JOAO DA SILVA", valido["nome"]);
             Assert.Equal("RUA DAS FLORES 120", valido["endereco"]);
@@ -56,7 +38,7 @@ namespace Mestre.Tests
             Assert.Equal("13590000", valido["cep"]);
             Assert.Equal("SP", valido["uf"]);
 
-            var invalidos = Tabela(tela, "clientes_invalidos").Rows.Cast<DataRow>().ToDictionary(r => r["nome2"].ToString(), r => r["mensagem"].ToString());
+            var invalidos = Apoio.DadosTela(tela, "clientes_invalidos").Rows.Cast<DataRow>().ToDictionary(r => r["nome2"].ToString(), r => r["mensagem"].ToString());
             Assert.Equal(2, invalidos.Count);
             Assert.Equal("CPF/CNPJ Inválido !!! ", invalidos["DIGITO ERRADO"]);
             Assert.Equal("Tamanho do CEP Inválido !!!", invalidos["CIDADE DESCONHECIDA"]);
@@ -69,7 +51,7 @@ namespace Mestre.Tests
         public void Exportar_grava_os_clientes_invalidos_em_planilha()
         {
             string errado = Apoio.Documento(11).Substring(0, 10) + "X";
-            Es_01_00 tela = Carrega(Linha("CLIENTE INVALIDO", errado, "RUA A 1 CENTRO", "DOURADO"));
+            Es_01_00 tela = Apoio.LeArquivo("clientes", Linha("CLIENTE INVALIDO", errado, "RUA A 1 CENTRO", "DOURADO"));
             string arquivo = Path.GetTempFileName();
 
             new Meus_Controles.Excel().exportar(Apoio.Campo<Meus_Controles.Grid3>(tela, "grid_clientes_invalidos"), arquivo);
@@ -84,10 +66,10 @@ namespace Mestre.Tests
         {
             string cpf = Apoio.Documento(11);
             string cnpj = Apoio.Documento(14);
-            Es_01_00 tela = Carrega(
+            Es_01_00 tela = Apoio.LeArquivo("clientes",
                 Linha("MARIA PESSOA FISICA", cpf, "RUA UM 10 CENTRO", "DOURADO"),
                 Linha("EMPRESA JURIDICA LTDA", cnpj, "AVENIDA DOIS 200 JARDIM", "IBATÉ"));
-            Assert.Equal(2, Tabela(tela, "clientes_validos").Rows.Count);
+            Assert.Equal(2, Apoio.DadosTela(tela, "clientes_validos").Rows.Count);
 
             Apoio.Chama(tela, "insere_clientes_banco");
 

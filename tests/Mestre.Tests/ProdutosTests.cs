@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using especificos;
 using Xunit;
@@ -20,24 +19,6 @@ namespace Mestre.Tests
                    custo + " " + "18,0" + " " + ncm.PadRight(8) + " " + cst.PadRight(3) + " " + cfop.PadRight(4);
         }
 
-        // Lê o arquivo como o botão "Ler Arquivo .TXT" da aba produtos faz depois do diálogo
-        static Es_01_00 Carrega(params string[] linhas)
-        {
-            string arquivo = Path.GetTempFileName();
-            File.WriteAllText(arquivo, string.Join("\r\n", linhas));
-            Es_01_00 tela = new Es_01_00();
-            Apoio.Mostra(tela);
-            Apoio.DefineCampo(tela, "sr_", File.OpenText(arquivo));
-            Apoio.Chama(tela, "libera_trava_campos_produtos", false);
-            Apoio.Chama(tela, "carrega_produtos");
-            return tela;
-        }
-
-        static DataTable Tabela(Es_01_00 tela, string nome)
-        {
-            return Apoio.Campo<DataSet>(tela, "dts").Tables[nome];
-        }
-
         [Fact]
         public void Ler_arquivo_atualiza_produto_existente_e_separa_os_novos()
         {
@@ -45,12 +26,12 @@ namespace Mestre.Tests
             Apoio.Executa("INSERT INTO estoque(empresa_id,codigo,nome,custo_mercadoria,icmsv,cf_codigo,cfo_saida,st) VALUES (@p0,@p1,'PRODUTO ANTIGO 500 ML',5,18,'12345678','5405','060')", Apoio.Empresa, existente);
             Apoio.Executa("INSERT INTO estoque_venda(empresa_id,codigo,valor) VALUES (@p0,@p1,6)", Apoio.Empresa, existente);
 
-            Es_01_00 tela = Carrega(
+            Es_01_00 tela = Apoio.LeArquivo("produtos",
                 Linha(novo, "OLEO DE SOJA", "000010,25", "15079011"),
                 Linha(ncm_ruim, "PRODUTO NCM RUIM", "000001,00", "1234"),
                 Linha(existente, "PRODUTO ANTIGO", "000007,50", "12345678"));
 
-            DataRow valido = Tabela(tela, "produtos_validos").Rows.Cast<DataRow>().Single();
+            DataRow valido = Apoio.DadosTela(tela, "produtos_validos").Rows.Cast<DataRow>().Single();
             Assert.Equal(novo, valido["codigo"]);
             Assert.Equal("OLEO DE SOJA 500 ML", valido["nome_produto"]);
             Assert.Equal(10.25, valido["custo_mercadoria"]);
@@ -59,7 +40,7 @@ namespace Mestre.Tests
             Assert.Equal("060", valido["st"]);
             Assert.Equal("5405", valido["cfo_saida"]);
 
-            DataRow invalido = Tabela(tela, "produtos_invalidos").Rows.Cast<DataRow>().Single();
+            DataRow invalido = Apoio.DadosTela(tela, "produtos_invalidos").Rows.Cast<DataRow>().Single();
             Assert.Equal(ncm_ruim, invalido["codigo2"]);
             Assert.Equal("NCM inválido!", invalido["mensagem2"]);
 
@@ -73,7 +54,7 @@ namespace Mestre.Tests
         public void Integrar_insere_estoque_e_preco_de_venda()
         {
             string codigo = Codigo();
-            Es_01_00 tela = Carrega(Linha(codigo, "ARROZ TIPO 1", "000020,00", "10063021"));
+            Es_01_00 tela = Apoio.LeArquivo("produtos", Linha(codigo, "ARROZ TIPO 1", "000020,00", "10063021"));
 
             Apoio.Chama(tela, "insere_produtos_banco");
 
@@ -92,9 +73,9 @@ namespace Mestre.Tests
         [Fact]
         public void Integrar_com_falha_avisa_o_erro_e_nao_informa_sucesso()
         {
-            Es_01_00 tela = Carrega(Linha(Codigo(), "FEIJAO", "000008,00", "07133319"));
+            Es_01_00 tela = Apoio.LeArquivo("produtos", Linha(Codigo(), "FEIJAO", "000008,00", "07133319"));
             // Um produto sem quantidade gera um INSERT que o banco recusa
-            DataTable validos = Tabela(tela, "produtos_validos");
+            DataTable validos = Apoio.DadosTela(tela, "produtos_validos");
             validos.Rows[0]["quantidade"] = DBNull.Value;
 
             string mensagem = Apoio.Modal("MessageBoxForm", () => Apoio.Chama(tela, "insere_produtos_banco"));
