@@ -617,6 +617,7 @@ namespace especificos
 
             dts3.nota_item.Clear();
             dts4.pedido_item.Clear();
+            dtnotaItem.Clear();
 
             // Both queries run side by side, and Parallel.Invoke returns only after both have
             // finished. The merge loop below therefore always sees both tables fully filled. Each
@@ -636,14 +637,14 @@ namespace especificos
 
                 if (result.Count() > 0)
                 {
+                    dts3.nota_item.Rows[h]["unitario"] = 0;
                     for (int i = 0; i < result.Count(); i++)
                     {
                         if (radioValor.Checked)
                         {
                             // Value mode adds the total of every matching last-year row, rounded
-                            // to 2 decimals. For example, 10.00 already in unitario plus matches
-                            // of 5.50 and 4.25 gives 19.75. cst_ipi keeps the quarter of the last
-                            // match only.
+                            // to 2 decimals, starting from 0. For example, matches of 5.50 and 4.25
+                            // give 9.75. cst_ipi keeps the quarter of the last match only.
                             dts3.nota_item.Rows[h]["unitario"] = Math.Round(Convert.ToDecimal(dts3.nota_item.Rows[h]["unitario"]) + Convert.ToDecimal(result[i]["total"]), 2);
                             dts3.nota_item.Rows[h]["cst_ipi"] = result[i]["cfo"];
                         }

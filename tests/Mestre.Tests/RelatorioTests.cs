@@ -44,12 +44,14 @@ namespace Mestre.Tests
             tela.radioRegiao.Checked = true;
 
             ReportDocument relatorio = null;
-            Apoio.Modal("Es_05_10", () => Apoio.Chama(tela, "button1_Click", null, EventArgs.Empty), f =>
-            {
-                CrystalDecisions.Windows.Forms.CrystalReportViewer viewer = Apoio.Campo<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "CRViewer");
-                for (int i = 0; i < 100 && viewer.ReportSource == null; i++) Application.DoEvents();
-                relatorio = (ReportDocument)viewer.ReportSource;
-            });
+            // Duas vezes "Relatório": o ano anterior não pode se somar de novo
+            for (int vez = 0; vez < 2; vez++)
+                Apoio.Modal("Es_05_10", () => Apoio.Chama(tela, "button1_Click", null, EventArgs.Empty), f =>
+                {
+                    CrystalDecisions.Windows.Forms.CrystalReportViewer viewer = Apoio.Campo<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "CRViewer");
+                    for (int i = 0; i < 100 && viewer.ReportSource == null; i++) Application.DoEvents();
+                    relatorio = (ReportDocument)viewer.ReportSource;
+                });
 
             DataRow[] itens = tela.dts3.nota_item.Select("", "cf, item");
             Assert.Equal(3, itens.Length);
@@ -63,7 +65,7 @@ namespace Mestre.Tests
             Assert.Equal(nome_vendedor, leite["produto"]);
             Assert.Equal(100m, leite["total"]);
             Assert.Equal(7, leite["uso"]);
-            Assert.Equal(59.75m, leite["unitario"]);
+            Assert.Equal(9.75m, leite["unitario"]);
             Assert.Equal("Materiais", itens[1]["codigo"]);
             Assert.Equal("Angus", itens[2]["codigo"]);
             Assert.Equal(3, itens[2]["item"]);
@@ -76,6 +78,11 @@ namespace Mestre.Tests
             Assert.Equal("31/12/2025", parametro("data_final"));
             Assert.Equal(Ge_00_00.mestre.nome_empresa, parametro("nome_empresa"));
             Assert.Equal("ADMIN", parametro("usuario"));
+
+            // Por quantidade: só as quantidades do ano anterior (3 + 1)
+            tela.radioQuantidade.Checked = true;
+            Apoio.Modal("Es_05_10", () => Apoio.Chama(tela, "button1_Click", null, EventArgs.Empty));
+            Assert.Equal(4m, tela.dts3.nota_item.Select("cf = '0904510NENE01'").Single()["unitario"]);
             tela.Dispose();
         }
     }
