@@ -29,6 +29,7 @@ namespace especificos {
         }
 
         private padrao.Re_05_00 re_05_00;
+        private DataGridViewRow linha_busca;
 
         Meus_Controles.ImprimeMatricial imp = new Meus_Controles.ImprimeMatricial();
         int Empresa = Mestre.Properties.Settings.Default.SettingEmpresa;
@@ -210,6 +211,7 @@ namespace especificos {
         /// </summary>
         private void gridbusca_DoubleClick(object sender, EventArgs e)
         {
+            linha_busca = re_05_00.grid31.CurrentRow;
             re_05_00.PanelQuantidade.Visible = true;
             re_05_00.txtQuantidade.Text = "1";
             re_05_00.txtQuantidade.Focus();
@@ -230,11 +232,11 @@ namespace especificos {
             try
             {
 
-                // Rows are added only on OK of the picker: the code highlighted in its grid is
-                // looked up in its stock table, and any failure (no current row, no match,
+                // Rows are added only on OK of the picker: the code of the row chosen when the panel
+                // opened is looked up in its stock table, and any failure (no current row, no match,
                 // quantity not numeric) is swallowed by the empty catch, leaving the list
                 // unchanged and the picker open.
-                string FI1 = "codigo='" + re_05_00.grid31.Rows[re_05_00.grid31.CurrentRow.Index].Cells[0].Value.ToString() + "'";
+                string FI1 = "codigo='" + linha_busca.Cells[0].Value.ToString() + "'";
                 DataRow[] FI_c = re_05_00.dtEstoque.Select(FI1);
 
                 DataRow d = ds.Tables[0].NewRow();

@@ -27,6 +27,7 @@ namespace Mestre.Tests
             string codigo = "E" + Apoio.aleatorio.Next(10000000);
             string produto = "SEMENTE DE MILHO HIBRIDO SACA COM 60 MIL " + codigo;
             Apoio.Executa("INSERT INTO estoque(empresa_id,codigo,nome) VALUES (@p0,@p1,@p2)", Apoio.Empresa, codigo, produto);
+            Apoio.Executa("INSERT INTO estoque(empresa_id,codigo,nome) VALUES (@p0,@p1,@p2)", Apoio.Empresa, codigo + "B", "OUTRO PRODUTO " + codigo);
 
             string empresa = new Ge_00_00().nome_empresa;
             Es_02_00 tela = new Es_02_00();
@@ -44,7 +45,9 @@ namespace Mestre.Tests
             {
                 padrao.Re_05_00 re = (padrao.Re_05_00)f;
                 re.grid31.CurrentCell = Celula(re.grid31, "codigo", codigo);
-                Apoio.Chama(tela, "gridbusca_DoubleClick", re.grid31, EventArgs.Empty);
+                Apoio.Chama(tela, "gridbusca_PreviewKeyDown", re.grid31, new PreviewKeyDownEventArgs(Keys.Enter));
+                // O grid trata o Enter depois e passa para outra linha: vale a escolhida
+                re.grid31.CurrentCell = Celula(re.grid31, "codigo", codigo + "B");
                 re.txtQuantidade.Text = "2";
                 re.btnOk.PerformClick();
             });
