@@ -425,6 +425,7 @@ namespace especificos
                 }
                 catch (Exception ex)
                 {
+                    error_ = true;
                     MessageBox.Show("Problemas ao tentar inserir cliente na tabela diversos !!!" + "\n\n" + ex.Message);
                     return;
                 }
@@ -438,6 +439,7 @@ namespace especificos
                      }
                      catch (Exception ex)
                      {
+                         error_ = true;
                          MessageBox.Show("Problemas puxar record_id do cliente !!!" + "\n\n" + ex.Message);
                          return;
                      }
@@ -678,7 +680,7 @@ namespace especificos
 
             if (!string.IsNullOrEmpty(xnome_produto))
             {
-                if (!string.IsNullOrEmpty(xcodigo) || xcodigo.Length < 25)
+                if (!string.IsNullOrEmpty(xcodigo) && xcodigo.Length < 25)
                 {
                     if (!verifica_produto_incluso(xcodigo,Convert.ToDouble(xpreco_custo),Convert.ToDouble(xvalor_venda), xnome_produto,xaliquota_icms,xncm, xcfop,xcst))
                     {

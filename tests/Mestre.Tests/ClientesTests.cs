@@ -91,5 +91,21 @@ namespace Mestre.Tests
             Assert.Equal(0, Apoio.Escalar("SELECT count(*) FROM diversos_juridica WHERE empresa_id=@p0", (int)id_cpf));
             tela.Dispose();
         }
+
+        [Fact]
+        public void Integrar_com_falha_no_cadastro_avisa_o_erro_e_nao_informa_sucesso()
+        {
+            string cpf = Apoio.Documento(11);
+            Es_01_00 tela = Apoio.LeArquivo("clientes", Linha("PEDRO COM FALHA", cpf, "RUA UM 10 CENTRO", "DOURADO"));
+            // Um apóstrofo no nome quebra o INSERT em diversos
+            Apoio.DadosTela(tela, "clientes_validos").Rows[0]["nome"] = "PEDRO D'AVILA";
+
+            Assert.NotNull(Apoio.Modal("MessageBoxForm", () => Apoio.Chama(tela, "insere_clientes_banco")));
+
+            Assert.True(Apoio.Campo<bool>(tela, "error_"));
+            Assert.Null(Apoio.Modal("MessageBoxForm", () => Apoio.Chama(tela, "backgroundWorker_insere_clientes_RunWorkerCompleted", null, null)));
+            Assert.Equal(0, Apoio.Escalar("SELECT count(*) FROM diversos WHERE cgc_cic=@p0", cpf));
+            tela.Dispose();
+        }
     }
 }

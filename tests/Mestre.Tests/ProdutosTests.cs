@@ -29,6 +29,7 @@ namespace Mestre.Tests
             Es_01_00 tela = Apoio.LeArquivo("produtos",
                 Linha(novo, "OLEO DE SOJA", "000010,25", "15079011"),
                 Linha(ncm_ruim, "PRODUTO NCM RUIM", "000001,00", "1234"),
+                Linha("", "PRODUTO SEM CODIGO", "000003,00", "15079011"),
                 Linha(existente, "PRODUTO ANTIGO", "000007,50", "12345678"));
 
             DataRow valido = Apoio.DadosTela(tela, "produtos_validos").Rows.Cast<DataRow>().Single();
@@ -40,9 +41,12 @@ namespace Mestre.Tests
             Assert.Equal("060", valido["st"]);
             Assert.Equal("5405", valido["cfo_saida"]);
 
-            DataRow invalido = Apoio.DadosTela(tela, "produtos_invalidos").Rows.Cast<DataRow>().Single();
-            Assert.Equal(ncm_ruim, invalido["codigo2"]);
-            Assert.Equal("NCM inválido!", invalido["mensagem2"]);
+            DataRowCollection invalidos = Apoio.DadosTela(tela, "produtos_invalidos").Rows;
+            Assert.Equal(2, invalidos.Count);
+            Assert.Equal(ncm_ruim, invalidos[0]["codigo2"]);
+            Assert.Equal("NCM inválido!", invalidos[0]["mensagem2"]);
+            Assert.Equal("", invalidos[1]["codigo2"]);
+            Assert.Equal("Código do produto inválido !!!", invalidos[1]["mensagem2"]);
 
             DataRow gravado = Apoio.Tabela("SELECT e.custo_mercadoria, ev.valor FROM estoque e, estoque_venda ev WHERE e.empresa_id=@p0 AND e.codigo=@p1 AND ev.empresa_id=e.empresa_id AND ev.codigo=e.codigo", Apoio.Empresa, existente).Rows[0];
             Assert.Equal(7.50m, gravado["custo_mercadoria"]);
