@@ -22,27 +22,21 @@ namespace Mestre.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("38318")]
         public int SettingEmpresa {
             get {
                 return ((int)(this["SettingEmpresa"]));
             }
-            set {
-                this["SettingEmpresa"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("ADMIN")]
         public string SettingUsuario {
             get {
                 return ((string)(this["SettingUsuario"]));
-            }
-            set {
-                this["SettingUsuario"] = value;
             }
         }
         

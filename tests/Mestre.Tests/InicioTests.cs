@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -37,6 +40,38 @@ namespace Mestre.Tests
             finally
             {
                 Apoio.Executa("UPDATE diversos SET nome=@p0 WHERE record_id=@p1", original, Apoio.Empresa);
+            }
+        }
+
+        [Fact]
+        public void Programa_abre_com_a_empresa_do_seu_arquivo_de_configuracao()
+        {
+            string nome = "EMPRESA DO CONFIG " + Apoio.aleatorio.Next(1000000);
+            long empresa = Apoio.Escalar("INSERT INTO diversos(nome,cgc_cic) VALUES (@p0,'') RETURNING record_id", nome);
+            // Mestre.exe numa pasta própria, com o seu Mestre.exe.config; as dll vêm da pasta dos testes
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mestre.exe");
+            string pasta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "mestre" + empresa)).FullName;
+            File.Copy(exe, Path.Combine(pasta, "Mestre.exe"), true);
+            File.WriteAllText(Path.Combine(pasta, "Mestre.exe.config"),
+                File.ReadAllText(exe + ".config").Replace("<value>" + Apoio.Empresa + "</value>", "<value>" + empresa + "</value>"));
+            ProcessStartInfo inicio = new ProcessStartInfo("mono", Path.Combine(pasta, "Mestre.exe")) { UseShellExecute = false };
+            inicio.EnvironmentVariables["MONO_PATH"] = Path.GetDirectoryName(exe);
+            Process programa = Process.Start(inicio);
+            try
+            {
+                bool achou = false;
+                for (int i = 0; i < 60 && !achou && !programa.HasExited; i++)
+                {
+                    System.Threading.Thread.Sleep(500);
+                    ProcessStartInfo janelas = new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true };
+                    using (Process xwininfo = Process.Start(janelas))
+                        achou = xwininfo.StandardOutput.ReadToEnd().Contains("\"Mestre - " + nome + "\"");
+                }
+                Assert.True(achou);
+            }
+            finally
+            {
+                if (!programa.HasExited) programa.Kill();
             }
         }
     }
