@@ -9,7 +9,12 @@ if ! command -v pg_ctlcluster >/dev/null; then
 fi
 versao=$(pg_lsclusters -h | awk 'NR==1 {print $1}')
 cluster=$(pg_lsclusters -h | awk 'NR==1 {print $2}')
-pg_lsclusters -h | awk 'NR==1 {print $4}' | grep -q online || pg_ctlcluster "$versao" "$cluster" start
+porta=$(pg_lsclusters -h | awk 'NR==1 {print $3}')
+if ! pg_lsclusters -h | awk 'NR==1 {print $4}' | grep -q online; then
+    # Com o cluster parado, o lock do socket é de uma execução anterior; o PID dele pode ser hoje outro processo.
+    rm -f "/var/run/postgresql/.s.PGSQL.$porta.lock"
+    pg_ctlcluster "$versao" "$cluster" start
+fi
 
 psql_() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtA "$@"; }
 
