@@ -7,10 +7,8 @@ cd "$(dirname "$0")"
 if ! command -v pg_ctlcluster >/dev/null; then
     apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q postgresql
 fi
-versao=$(pg_lsclusters -h | awk 'NR==1 {print $1}')
-cluster=$(pg_lsclusters -h | awk 'NR==1 {print $2}')
-porta=$(pg_lsclusters -h | awk 'NR==1 {print $3}')
-if ! pg_lsclusters -h | awk 'NR==1 {print $4}' | grep -q online; then
+read -r versao cluster porta estado _ <<< "$(pg_lsclusters -h | head -1)"
+if [[ "$estado" != *online* ]]; then
     # Com o cluster parado, o lock do socket é de uma execução anterior; o PID dele pode ser hoje outro processo.
     rm -f "/var/run/postgresql/.s.PGSQL.$porta.lock"
     pg_ctlcluster "$versao" "$cluster" start
