@@ -670,6 +670,7 @@ namespace especificos
             es_05_00 = this;
             Es_05_10 es = new Es_05_10();
             es.ShowDialog();
+            es.Dispose();
         }
 
         /// <summary>

@@ -153,6 +153,15 @@ namespace especificos
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                // Each report holds its engine job until it is closed.
+                foreach (ReportDocument relat in new ReportDocument[] { relat1, relat2, relat3, relat4Q, relat5Q, relat6Q })
+                {
+                    relat.Close();
+                    relat.Dispose();
+                }
+            }
             base.Dispose(disposing);
         }
 

@@ -10,7 +10,7 @@ namespace CrystalDecisions.CrystalReports.Engine
     /// <summary>
     /// A report: keeps the data set it is given and its parameter fields. Nothing is rendered.
     /// </summary>
-    public class ReportDocument
+    public class ReportDocument : System.ComponentModel.Component
     {
         private readonly DataDefinition definicao = new DataDefinition();
 
@@ -27,6 +27,14 @@ namespace CrystalDecisions.CrystalReports.Engine
         public void SetDataSource(object dataSet)
         {
             DataSource = dataSet;
+        }
+
+        /// <summary>
+        /// Releases the data set; nothing else is held.
+        /// </summary>
+        public void Close()
+        {
+            DataSource = null;
         }
     }
 

@@ -44,6 +44,8 @@ namespace Mestre.Tests
             tela.radioRegiao.Checked = true;
 
             ReportDocument relatorio = null;
+            DataSet dados = null;
+            bool descartado = false;
             // Duas vezes "Relatório": o ano anterior não pode se somar de novo
             for (int vez = 0; vez < 2; vez++)
                 Apoio.Modal("Es_05_10", () => Apoio.Chama(tela, "button1_Click", null, EventArgs.Empty), f =>
@@ -51,7 +53,11 @@ namespace Mestre.Tests
                     CrystalDecisions.Windows.Forms.CrystalReportViewer viewer = Apoio.Campo<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "CRViewer");
                     for (int i = 0; i < 100 && viewer.ReportSource == null; i++) Application.DoEvents();
                     relatorio = (ReportDocument)viewer.ReportSource;
+                    dados = (DataSet)relatorio.DataSource;
+                    relatorio.Disposed += (o, a) => descartado = true;
                 });
+            // Fechado o visualizador, seus relatórios são fechados e descartados
+            Assert.True(descartado);
 
             DataRow[] itens = tela.dts3.nota_item.Select("", "cf, item");
             Assert.Equal(3, itens.Length);
@@ -72,7 +78,7 @@ namespace Mestre.Tests
             Assert.Equal(0m, itens[2]["unitario"]);
 
             Assert.IsType<Es_05_02>(relatorio);
-            Assert.Equal(3, ((DataSet)relatorio.DataSource).Tables["nota_item"].Rows.Count);
+            Assert.Equal(3, dados.Tables["nota_item"].Rows.Count);
             Func<string, object> parametro = nome => relatorio.DataDefinition.ParameterFields[nome].CurrentValues.Single().Value;
             Assert.Equal("01/01/2025", parametro("data_inicial"));
             Assert.Equal("31/12/2025", parametro("data_final"));
