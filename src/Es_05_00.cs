@@ -368,7 +368,7 @@ namespace especificos
 
 
             dt2 = cs.RetornaDataSet(" SELECT DISTINCT "
-                                 + " n.data_emissao, ni.codigo,ni.produto,d.nome,ni.quantidade,ni.unitario, ni.desconto, ni.total,ec.id_departamento AS uso,  "
+                                 + " n.data_emissao,ni.nota, ni.codigo,ni.produto,d.nome,ni.quantidade,ni.unitario, ni.desconto, ni.total,ec.id_departamento AS uso,  "
                                  + " CASE WHEN ni.unitario > 0 then 0 END AS unitario FROM nota_item ni,nota n, diversos d,comissao cm,caixa_movimento cx,empresa_clientes ec, mensagens me WHERE ni.empresa_id = " + Empresa + " "
                                  + " AND n.empresa_id = ni.empresa_id "
                                  + " AND ni.modelo_nota = 9 "
