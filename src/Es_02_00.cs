@@ -102,6 +102,7 @@ namespace especificos {
                 btnAdd.Enabled = true;
             }
             frm.Close();
+            frm.Dispose();
         }
 
         private void btnLocProduto_Click(object sender, EventArgs e)
@@ -109,6 +110,7 @@ namespace especificos {
             txtCgcCic.Focus();
             Re_05_00 frm = new padrao.Re_05_00("Es_02_00");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnImprimir_Click(object sender, EventArgs e)
@@ -234,8 +236,8 @@ namespace especificos {
 
                 // Rows are added only on OK of the picker: the code of the row chosen when the panel
                 // opened is looked up in its stock table, and any failure (no current row, no match,
-                // quantity not numeric) is swallowed by the empty catch, leaving the list
-                // unchanged and the picker open.
+                // quantity not numeric) is shown, leaving the list unchanged and the picker open
+                // with its grid free to choose again.
                 string FI1 = "codigo='" + linha_busca.Cells[0].Value.ToString() + "'";
                 DataRow[] FI_c = re_05_00.dtEstoque.Select(FI1);
 
@@ -263,8 +265,10 @@ namespace especificos {
                 grid31.Enabled = true;
                 re_05_00.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Problemas ao tentar incluir o produto !!!" + "\n\n" + ex.Message);
+                re_05_00.grid31.Enabled = true;
             }
         }
 
