@@ -103,6 +103,7 @@ namespace especificos
                 contador_linha++;
                 rotina_empresa_clientes();
             }
+            sr_.Close();
             if(!String.IsNullOrEmpty(msg_erro_carregar_arquivo)) MessageBox.Show("Problemas ao ler arquivo .TXT\nVerifique se o arquivo selecionado corresponde aos clientes da empresa !!!\n\n[Erro]\n" + msg_erro_carregar_arquivo,"ATENÇÃO !!!",MessageBoxButtons.OK,MessageBoxIcon.Hand);
             libera_campos_carregamento();
         }
@@ -178,7 +179,7 @@ namespace especificos
                                        string.Empty, nome_, cpf, rua_, cep_, cidade, string.Empty,
                                        string.Empty);
                 }
-                catch (Exception) { }
+                catch (Exception ex) { msg_erro_carregar_arquivo = ex.Message; }
             }
         }
         private void validacao_clientes(string xcpf_cnpj, string xnome, string xfantasia, string xie, string xrua,
@@ -588,6 +589,7 @@ namespace especificos
                 contador_linha++;
                 rotina_produtos_empresa();
             }
+            sr_.Close();
             if (!String.IsNullOrEmpty(msg_erro_carregar_arquivo)) MessageBox.Show("Problemas ao ler arquivo .TXT\nVerifique se o arquivo selecionado corresponde aos produtos da empresa !!!\n\n[Erro]\n" + msg_erro_carregar_arquivo, "ATENÇÃO !!!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             libera_campos_carregamento_produtos();
         }
