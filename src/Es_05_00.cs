@@ -125,24 +125,24 @@ namespace especificos
                 // example, May gives "2" and November gives "4".
                 switch (dataEmissao.Month.ToString())
                 {
-                    case "2":
                     case "1":
+                    case "2":
                     case "3":
                         mes = "1";
                         break;
-                    case "6":
-                    case "5":
                     case "4":
+                    case "5":
+                    case "6":
                         mes = "2";
                         break;
-                    case "9":
-                    case "8":
                     case "7":
+                    case "8":
+                    case "9":
                         mes = "3";
                         break;
-                    case "12":
-                    case "11":
                     case "10":
+                    case "11":
+                    case "12":
                         mes = "4";
                         break;
                 }
@@ -389,24 +389,24 @@ namespace especificos
                 // Same month-to-quarter mapping as in ParalelSelect.
                 switch (dataEmissao.Month.ToString())
                 {
-                    case "2":
                     case "1":
+                    case "2":
                     case "3":
                         mes = "1";
                         break;
-                    case "6":
-                    case "5":
                     case "4":
+                    case "5":
+                    case "6":
                         mes = "2";
                         break;
-                    case "9":
-                    case "8":
                     case "7":
+                    case "8":
+                    case "9":
                         mes = "3";
                         break;
-                    case "12":
-                    case "11":
                     case "10":
+                    case "11":
+                    case "12":
                         mes = "4";
                         break;
                 }
