@@ -96,7 +96,7 @@ namespace especificos
             comandos_sql cs = new comandos_sql();
             string produto = string.Empty;
             string marca = string.Empty;
-            string mes = string.Empty; ;
+            string mes = string.Empty;
 
             // dt is replaced by the new result right after, so clearing it only drops the previous
             // run's rows.
@@ -358,7 +358,7 @@ namespace especificos
             comandos_sql cs = new comandos_sql();
             string produto = string.Empty;
             string marca = string.Empty;
-            string mes = string.Empty; ;
+            string mes = string.Empty;
             string ano = string.Empty;
             dt2.Clear();
             // The comparison always covers the whole calendar year before the start date's year,
