@@ -31,7 +31,7 @@ namespace especificos
 
         Mestre.classes.comandos_sql sql_ = new Mestre.classes.comandos_sql();
 
-        System.Data.DataTable TableTodosClientesPostgeSQL;
+        System.Data.DataTable TableTodosClientesPostgreSQL;
         System.Data.DataTable TableCidadesEstados;
         System.Data.DataTable TableTodosProdutosEmpresaPostgreSQL;
         System.Data.DataTable TableUnidades;
@@ -90,7 +90,7 @@ namespace especificos
         private void carrega_clientes()
         {
             str_ =  "SELECT record_id,cgc_cic FROM diversos";
-            TableTodosClientesPostgeSQL = sql_.RetornaDataSet(str_).Tables[0];
+            TableTodosClientesPostgreSQL = sql_.RetornaDataSet(str_).Tables[0];
 
             str_ = "SELECT c.nome_cidade, e.uf FROM cidades c, estados e WHERE c.estado_id = e.record_id ORDER BY c.nome_cidade";
             TableCidadesEstados = sql_.RetornaDataSet(str_).Tables[0];
@@ -206,7 +206,7 @@ namespace especificos
                 {
                     if (!string.IsNullOrEmpty(xnome.Trim()))
                     {
-                        System.Data.DataRow[] vrow = TableTodosClientesPostgeSQL.Select("cgc_cic='" + xcpf_cnpj.Trim() + "'");
+                        System.Data.DataRow[] vrow = TableTodosClientesPostgreSQL.Select("cgc_cic='" + xcpf_cnpj.Trim() + "'");
                         if (vrow.Length == 0)
                         {
 
