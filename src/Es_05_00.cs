@@ -635,9 +635,10 @@ namespace especificos
                 var result = dtnotaItem.Select("cf= '" + dts3.nota_item.Rows[h]["cf"].ToString().Replace("'", "''")
                     + "' AND produto = '" + dts3.nota_item.Rows[h]["produto"].ToString().Replace("'", "''") + "'");
 
+                // The comparison figure starts from 0, and a row with no last-year match keeps it.
+                dts3.nota_item.Rows[h]["unitario"] = 0;
                 if (result.Count() > 0)
                 {
-                    dts3.nota_item.Rows[h]["unitario"] = 0;
                     for (int i = 0; i < result.Count(); i++)
                     {
                         if (radioValor.Checked)
@@ -656,11 +657,6 @@ namespace especificos
                         }
 
                     }
-                }
-                else
-                {
-                    // A row with no last-year match gets 0 for the comparison figure.
-                    dts3.nota_item.Rows[h]["unitario"] = 0;
                 }
             }
 
